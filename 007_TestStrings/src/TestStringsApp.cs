@@ -24,8 +24,8 @@ public class TestStringsApp {
 
 	string dogcat = "dogbee";
 	dogcat = dogcat + "cat";
-	// "dogbeecat" has 9 characters; start 1, length 7 yields "ogbeeca", which drops the last 't'.
-	string ogcat = dogcat.Substring(1,7);
+	// "dogbeecat" has 9 characters; start 1, length 8 yields "ogbeecat".
+	string ogcat = dogcat.Substring(1,8);
 	Console.WriteLine(ogcat);
 	for (int i = 0; i < ogcat.Length; i++) {
 	    Console.Write("{0,-3}", ogcat[i]);
@@ -33,7 +33,7 @@ public class TestStringsApp {
 	Console.WriteLine();
 	string s = null;
 	if (ogcat.StartsWith("og")) {
-	    // Removing 3 characters from index 2 leaves "ogca"; if the prefix test failed, s would
+	    // Removing 3 characters from index 2 leaves "ogcat"; if the prefix test failed, s would
 	    // stay null and WriteLine would print an empty line.
 	    s = ogcat.Remove(2,3);
 	}
