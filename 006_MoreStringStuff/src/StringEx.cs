@@ -18,10 +18,10 @@ namespace MoreStringStuff
                     continue;
                 }
                 result += Char.ToUpper(word[0]);
-                // Every word gets a trailing space, so the result always ends in one.
+                // Every piece adds one space after it; the last one is cut off below.
                 result += word.Substring(1, word.Length - 1) + ' ';
             }
-            return result;
+            return result.Remove(result.Length - 1);
         }
         
         /// <summary>

@@ -16,7 +16,6 @@ namespace MoreStringStuff
 
             //test propercase method
             s = StringEx.ProperCase(s);
-            // The output carries a trailing space from ProperCase, invisible on the console.
             Console.WriteLine("ProperCase:\t{0}", s);
 
             //test palindrome method
