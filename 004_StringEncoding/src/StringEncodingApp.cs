@@ -18,8 +18,8 @@ namespace StringEncoding
          string str_2 = System.Text.Encoding.BigEndianUnicode.GetString(utf16Bytes);
          System.Console.WriteLine(str_2);
 
-         ASCIIEncoding aSCIIEncoder = new ASCIIEncoding();
-         Console.WriteLine(aSCIIEncoder.GetString(asciiBytes));
+         ASCIIEncoding asciiEncoder = new ASCIIEncoding();
+         Console.WriteLine(asciiEncoder.GetString(asciiBytes));
 
          // True selects big-endian to match utf16Bytes; little-endian would pair each byte
          // backwards.
